@@ -1,0 +1,25 @@
+using System;
+
+namespace PelnoTia
+{
+    /// <summary>
+    /// Exception raised when a file transfer fails.
+    /// </summary>
+    public class FileXferErrorException : System.ApplicationException
+    {
+        /// <summary>
+        /// Only constructor, so Message is the default ApplicationException text and there is no
+        /// inner exception.
+        /// </summary>
+        public FileXferErrorException() : base() { }
+
+
+        /// <summary>
+        /// Must be called explicitly; the type does not declare IDisposable.
+        /// </summary>
+        public void Dispose()
+        {
+            System.GC.SuppressFinalize(this);
+        }
+    }
+}
